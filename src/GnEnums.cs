@@ -381,6 +381,14 @@ public enum GnRhythmEvent {
   kRhythmEventArtistDislike = 6
 }
 
+/// <summary>
+/// What an operation reports through StatusEvent. kStatusProgress comes with the percent done.
+/// </summary>
+public enum GnStatus {
+  kStatusUnknown = 0,
+  kStatusProgress = 1
+}
+
 public enum GnSubmitAudioFormat {
   kSubmitAudioFormat_unknown = 0,
   kSubmitAudioFormat_pcm16 = 1
