@@ -25,14 +25,8 @@ public class GnResponseAlbums : IDisposable {
 
   public virtual void Dispose() {
     lock(this) {
-      if(swigCPtr.Handle != IntPtr.Zero) {
-        // Ownership is cleared before the delete, so the native object is freed only once.
-        if (swigCMemOwn) {
-          swigCMemOwn = false;
-          welnoro_csharp_marshalPINVOKE.delete_GnResponseAlbums(swigCPtr);
-        }
-        swigCPtr = new HandleRef(null, IntPtr.Zero);
-      }
+      // The SDK frees what it lends, so the wrapper only lets go of its handle.
+      swigCPtr = new HandleRef(null, IntPtr.Zero);
       GC.SuppressFinalize(this);
     }
   }

@@ -211,21 +211,6 @@ class welnoro_csharp_marshalPINVOKE {
   public static extern void delete_GnMoodgridResultEnumerable(HandleRef jarg1);
 
   [DllImport("welnoro_csharp_marshal")]
-  public static extern void delete_GnMusicIdFileInfo(HandleRef jarg1);
-
-  [DllImport("welnoro_csharp_marshal")]
-  public static extern void delete_IGnCancellable(HandleRef jarg1);
-
-  [DllImport("welnoro_csharp_marshal")]
-  public static extern void delete_GnResponseAlbums(HandleRef jarg1);
-
-  [DllImport("welnoro_csharp_marshal")]
-  public static extern void delete_GnResponseDataMatches(HandleRef jarg1);
-
-  [DllImport("welnoro_csharp_marshal")]
-  public static extern void delete_GnError(HandleRef jarg1);
-
-  [DllImport("welnoro_csharp_marshal")]
   public static extern void GnStatusEventsDelegate_StatusEvent(HandleRef jarg1, int jarg2, uint jarg3, uint jarg4, uint jarg5, HandleRef jarg6);
 
   [DllImport("welnoro_csharp_marshal")]

@@ -196,12 +196,6 @@ typedef struct { const char *path; } FileInfo; /* GnMusicIdFileInfo, and GnRespo
 typedef struct { int cancelled; } Canceller;   /* IGnCancellable */
 typedef struct { int code; } Error;            /* GnError */
 
-void delete_GnMusicIdFileInfo(FileInfo *p) { free(p); }
-void delete_GnResponseAlbums(FileInfo *p) { free(p); }
-void delete_GnResponseDataMatches(void *p) { free(p); }
-void delete_IGnCancellable(Canceller *p) { free(p); }
-void delete_GnError(Error *p) { free(p); }
-
 /* The managed overrides, connected in the order of the binding's swigDelegate0 to 7; null where
  * the subclass does not override the method. */
 typedef void (*status_cb)(int status, unsigned percent, unsigned sent, unsigned received, void *canceller);
