@@ -62,8 +62,7 @@ public class GnAssetEnumerator : IDisposable {
   }
 
   public bool hasNext() {
-    bool ret = welnoro_csharp_marshalPINVOKE.GnAssetEnumerator_hasNext(swigCPtr);
-    return ret;
+    return welnoro_csharp_marshalPINVOKE.GnAssetEnumerator_hasNext(swigCPtr);
   }
 
   /// <summary>

@@ -71,28 +71,23 @@ public class GnContentEnumerable :  IEnumerable<GnContent>, IEnumerable, IDispos
   public GnContentEnumerator GetEnumerator() {
     // The returned enumerator owns its native object and must be disposed on its own, apart from
     // this enumerable.
-    GnContentEnumerator ret = new GnContentEnumerator(welnoro_csharp_marshalPINVOKE.GnContentEnumerable_GetEnumerator(swigCPtr), true);
-    return ret;
+    return new GnContentEnumerator(welnoro_csharp_marshalPINVOKE.GnContentEnumerable_GetEnumerator(swigCPtr), true);
   }
 
   public GnContentEnumerator end() {
-    GnContentEnumerator ret = new GnContentEnumerator(welnoro_csharp_marshalPINVOKE.GnContentEnumerable_end(swigCPtr), true);
-    return ret;
+    return new GnContentEnumerator(welnoro_csharp_marshalPINVOKE.GnContentEnumerable_end(swigCPtr), true);
   }
 
   public uint count() {
-    uint ret = welnoro_csharp_marshalPINVOKE.GnContentEnumerable_count(swigCPtr);
-    return ret;
+    return welnoro_csharp_marshalPINVOKE.GnContentEnumerable_count(swigCPtr);
   }
 
   public GnContentEnumerator at(uint index) {
-    GnContentEnumerator ret = new GnContentEnumerator(welnoro_csharp_marshalPINVOKE.GnContentEnumerable_at(swigCPtr, index), true);
-    return ret;
+    return new GnContentEnumerator(welnoro_csharp_marshalPINVOKE.GnContentEnumerable_at(swigCPtr, index), true);
   }
 
   public GnContentEnumerator getByIndex(uint index) {
-    GnContentEnumerator ret = new GnContentEnumerator(welnoro_csharp_marshalPINVOKE.GnContentEnumerable_getByIndex(swigCPtr, index), true);
-    return ret;
+    return new GnContentEnumerator(welnoro_csharp_marshalPINVOKE.GnContentEnumerable_getByIndex(swigCPtr, index), true);
   }
 
 }

@@ -68,8 +68,7 @@ public class GnContentEnumerator : System.Collections.Generic.IEnumerator<GnCont
   }
 
   public bool hasNext() {
-    bool ret = welnoro_csharp_marshalPINVOKE.GnContentEnumerator_hasNext(swigCPtr);
-    return ret;
+    return welnoro_csharp_marshalPINVOKE.GnContentEnumerator_hasNext(swigCPtr);
   }
 
 }

@@ -68,8 +68,7 @@ public class GnMoodgridProvider : GnObject {
     get {
       // No pending native exception is checked here, unlike the methods that call
       // SWIGPendingException.
-      bool ret = welnoro_csharp_marshalPINVOKE.GnMoodgridProvider_RequiresNetwork_get(swigCPtr);
-      return ret;
+      return welnoro_csharp_marshalPINVOKE.GnMoodgridProvider_RequiresNetwork_get(swigCPtr);
     } 
   }
 

@@ -93,8 +93,7 @@ public class GnMoodgridProviderEnumerator : System.Collections.Generic.IEnumerat
 	 * Is there another element after the current one ?
 	 */ 
   public bool hasNext() {
-    bool ret = welnoro_csharp_marshalPINVOKE.GnMoodgridProviderEnumerator_hasNext(swigCPtr);
-    return ret;
+    return welnoro_csharp_marshalPINVOKE.GnMoodgridProviderEnumerator_hasNext(swigCPtr);
   }
 
   /*

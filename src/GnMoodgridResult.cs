@@ -62,8 +62,7 @@ public class GnMoodgridResult : GnObject {
       IntPtr cPtr = welnoro_csharp_marshalPINVOKE.GnMoodgridResult_Identifiers_get(swigCPtr);
       // A zero native pointer yields null. Otherwise a new owning wrapper is created on every
       // read, and each one deletes its own native object when disposed.
-      GnMoodgridResultEnumerable ret = (cPtr == IntPtr.Zero) ? null : new GnMoodgridResultEnumerable(cPtr, true);
-      return ret;
+      return (cPtr == IntPtr.Zero) ? null : new GnMoodgridResultEnumerable(cPtr, true);
     } 
   }
 

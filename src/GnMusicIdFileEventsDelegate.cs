@@ -145,8 +145,7 @@ public class GnMusicIdFileEventsDelegate : GnStatusEventsDelegate {
   /// </summary>
   private bool SwigDerivedClassHasMethod(string methodName, Type[] methodTypes) {
     System.Reflection.MethodInfo methodInfo = this.GetType().GetMethod(methodName, System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, methodTypes, null);
-    bool hasDerivedMethod = methodInfo.DeclaringType.IsSubclassOf(typeof(GnMusicIdFileEventsDelegate));
-    return hasDerivedMethod;
+    return methodInfo.DeclaringType.IsSubclassOf(typeof(GnMusicIdFileEventsDelegate));
   }
 
   /// <summary>
