@@ -5,8 +5,8 @@ using Xunit;
 namespace WelbeTia.Tests {
 
 /// <summary>
-/// The jobs that the SDK starts: a moodgrid query hands over a result, and a MusicID-File pass calls
-/// the overrides of an events delegate.
+/// The operations that the SDK starts: a moodgrid query hands over a result, and a MusicID-File pass
+/// calls the overrides of an events delegate.
 /// </summary>
 public class SdkPartTests {
 
